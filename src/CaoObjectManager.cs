@@ -220,7 +220,7 @@ namespace CaoTester2
             _dicCommand[command] -= 1;
             if (_dicCommand[command] == 0)
             {
-                LogManager.WriteLogRemoveVariable(lstCaoInfo, command.Name);
+                LogManager.WriteLogRemoveCommand(lstCaoInfo, command.Name);
                 commands.Remove(strCommandName);
                 LogManager.WriteLogSucceeded();
             }

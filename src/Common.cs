@@ -530,14 +530,14 @@ namespace CaoTester2
                     // it.
                     case (int)Common.eDataType.eVT_EMPTY:
                         {
-                            nDataTypeFlags = nDataTypeFlags ^ (int)VarEnum.VT_ARRAY;
+                            nDataTypeFlags = nDataTypeFlags & ~(int)VarEnum.VT_ARRAY;
                             strNewValue = String.Format("{0}", nDataTypeFlags);
                             return strNewValue;
                         }
                     case (int)Common.eDataType.eVT_NULL:      // 1
                         {
                             nDataTypeFlags |= (int)VarEnum.VT_NULL;
-                            nDataTypeFlags = nDataTypeFlags ^ (int)VarEnum.VT_ARRAY;
+                            nDataTypeFlags = nDataTypeFlags & ~(int)VarEnum.VT_ARRAY;
                             strNewValue = String.Format("{0}", nDataTypeFlags);
                             return strNewValue;
                         }

@@ -1,3 +1,5 @@
+using ORiN2.ManagedCAO;
+
 namespace CaoTester2
 {
     public partial class FormDockEngine

@@ -49,13 +49,13 @@ namespace CaoTester2
                 cmbObjectExecuteType.Items.Clear();
                 cmbObjectExecuteType.Items.AddRange(Common.c_strValueTypes);
                 // Execute and Tag default to a variant type. ID defaults to double.
-                cmbObjectExecuteType.SelectedIndex = (int)Common.ADODB_DATATYPE_ENUM.adVariant;
+                cmbObjectExecuteType.SelectedIndex = (int)Common.eDataType.eVT_VARIANT;
                 cmbExtensionTagType.Items.Clear();
                 cmbExtensionTagType.Items.AddRange(Common.c_strValueTypes);
-                cmbExtensionTagType.SelectedIndex = (int)Common.ADODB_DATATYPE_ENUM.adVariant;
+                cmbExtensionTagType.SelectedIndex = (int)Common.eDataType.eVT_VARIANT;
                 cmbExtensionIDType.Items.Clear();
                 cmbExtensionIDType.Items.AddRange(Common.c_strValueTypes);
-                cmbExtensionIDType.SelectedIndex = (int)Common.ADODB_DATATYPE_ENUM.adDouble;
+                cmbExtensionIDType.SelectedIndex = (int)Common.eDataType.eVT_R8;
                 txtExtensionInfoName.Text = info.ItemName;
                 txtExtensionInfoOption.Text = info.ItemOption;
             }

@@ -1197,7 +1197,6 @@ namespace CaoTester2
 			this.tabPageFileVariable.BackColor = System.Drawing.SystemColors.Control;
 			this.tabPageFileVariable.Controls.Add(this.grpObjectVariableTabAddVarible);
 			this.tabPageFileVariable.Controls.Add(this.grpObjectVariableTabVaribleNames);
-			this.tabPageFileVariable.ImageKey = "Variable.ico";
 			this.tabPageFileVariable.Location = new System.Drawing.Point(4, 22);
 			this.tabPageFileVariable.Name = "tabPageFileVariable";
 			this.tabPageFileVariable.Padding = new System.Windows.Forms.Padding(3);
@@ -1325,7 +1324,6 @@ namespace CaoTester2
 			this.tabPageFileFile.BackColor = System.Drawing.SystemColors.Control;
 			this.tabPageFileFile.Controls.Add(this.grpFileFileTabAddFile);
 			this.tabPageFileFile.Controls.Add(this.grpFileFileTabFileNames);
-			this.tabPageFileFile.ImageKey = "File.ico";
 			this.tabPageFileFile.Location = new System.Drawing.Point(4, 22);
 			this.tabPageFileFile.Name = "tabPageFileFile";
 			this.tabPageFileFile.Size = new System.Drawing.Size(375, 248);

@@ -221,7 +221,7 @@ namespace CaoTester2
                 string[] variableNames = _caoTask.GetVariableNames(option);
                 // The result is formatted before the null check, so a null reply still gets a
                 // result line in the log.
-                string strResult = Common.GetStringRacValue(variableNames, Common.ITEM_MAX_DISP_ELEMENTS, bEnd: true, bWrap: true);
+                string strResult = Common.GetStringRacValue(variableNames, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
                 if (variableNames == null)
                 {
                     lstBoxObjectVariableVariableNamesNames.Items.Clear();
@@ -309,7 +309,7 @@ namespace CaoTester2
         {
             try
             {
-                LogManager.WriteLogExtension_GetAttribute(_lstCaoInfo);
+                LogManager.WriteLogTask_GetAttribute(_lstCaoInfo);
                 int num = _caoTask.Attribute;
                 txtTaskAttribute.Text = num.ToString();
                 LogManager.WriteLogSucceeded(num);
@@ -361,11 +361,11 @@ namespace CaoTester2
             {
                 LogManager.WriteLogTask_GetTag(_lstCaoInfo);
                 object tag = _caoTask.Tag;
-                string stringRacValue = Common.GetStringRacValue(tag, Common.ITEM_MAX_DISP_ELEMENTS, bEnd: true, bWrap: true);
+                string stringRacValue = Common.GetStringRacValue(tag, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
                 // The type combo and array box are set from the returned value, so a Put straight
                 // after writes back the same type.
                 cmbTaskTagType.SelectedIndex = Common.GetDataTypeFromObject(tag);
-                txtTaskTagGet.Text = Common.GetStringValue(tag, Common.ITEM_MAX_DISP_ELEMENTS, bEnd: true, bWrap: true);
+                txtTaskTagGet.Text = Common.GetStringValue(tag, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
                 Common.SafeRelease(picTaskTagGet.Image);
                 // Byte arrays are tried as images. Bytes that don't decode close the open viewer
                 // instead of failing the Get.
@@ -446,9 +446,9 @@ namespace CaoTester2
             {
                 LogManager.WriteLogTask_GetID(_lstCaoInfo);
                 object iD = _caoTask.ID;
-                string stringRacValue = Common.GetStringRacValue(iD, Common.ITEM_MAX_DISP_ELEMENTS, bEnd: true, bWrap: true);
+                string stringRacValue = Common.GetStringRacValue(iD, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
                 cmbTaskIDType.SelectedIndex = Common.GetDataTypeFromObject(iD);
-                txtTaskIDGet.Text = Common.GetStringValue(iD, Common.ITEM_MAX_DISP_ELEMENTS, bEnd: true, bWrap: true);
+                txtTaskIDGet.Text = Common.GetStringValue(iD, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
                 Common.SafeRelease(picTaskIDGet.Image);
                 // ID images follow the same rules as Tag, with their own picture box and viewer.
                 if (iD is byte[])
@@ -512,9 +512,9 @@ namespace CaoTester2
                 // This uses the same index scheme as the type combos, so the result type reads as
                 // one of their entries.
                 string arg = Common.c_strValueTypes[Common.GetDataTypeFromObject(obj)];
-                string stringRacValue = Common.GetStringRacValue(obj, Common.ITEM_MAX_DISP_ELEMENTS, bEnd: true, bWrap: true);
+                string stringRacValue = Common.GetStringRacValue(obj, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
                 txtObjectExecuteResultType.Text = arg;
-                txtObjectExecuteResultValue.Text = Common.GetStringValue(obj, Common.ITEM_MAX_DISP_ELEMENTS, bEnd: true, bWrap: true);
+                txtObjectExecuteResultValue.Text = Common.GetStringValue(obj, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
                 Common.SafeRelease(picObjectExecuteResultValue.Image);
                 // Execute results follow the same image rules as Tag, with their own picture box
                 // and viewer.

@@ -39,7 +39,8 @@ namespace CaoTester2
       if (_Rac != null)
       {
         // null 入れるだけじゃ掃除できなかった
-        Marshal.ReleaseComObject(_Rac);
+        if (Marshal.IsComObject(_Rac))
+          Marshal.ReleaseComObject(_Rac);
         _Rac = null;
       }
     }

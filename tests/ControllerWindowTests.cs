@@ -1,0 +1,205 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CaoTester2.Tests
+{
+    /// <summary>
+    /// The controller window and what is reached through it, driven by its own buttons as the
+    /// main window joins it.
+    /// </summary>
+    public class ControllerWindowTests
+    {
+        [Fact]
+        public void AddsAControllerFromTheDefaultWorkspaceAndReadsItsName()
+        {
+            Ui.WithMain(main =>
+            {
+                FormDockController controller = Ui.AddController(main, "RC1", Ui.PROVIDER);
+                Assert.NotNull(controller);
+                Assert.Equal("Controller - RC1", controller.Text);
+
+                Ui.Click(controller, "btnControllerNameGet");
+                Assert.Equal("RC1", Ui.Find<TextBox>(controller, "txtControllerName").Text);
+                Assert.Equal("CaoProv.StandIn", Ui.Find<TextBox>(controller, "txtControllerInfoProvider").Text);
+                var log = Ui.Log(main.DockLog);
+                Assert.Contains("|Wss(\"Default\").AddController(\"RC1\", \"CaoProv.StandIn\", \"\", \"@EventDisable=False\")", log);
+                Assert.Equal(new[] { "|Wss(\"Default\").Ctrls(\"RC1\").Name", "|OK : RC1" }, log.Skip(log.Count - 2));
+            });
+        }
+
+        [Fact]
+        public void MistakesEndInTheLogsErrorLine()
+        {
+            Ui.WithMain(main =>
+            {
+                Assert.Null(Ui.AddController(main, "RC1", "NoSuchProvider"));
+                Assert.StartsWith("0x80070057|NG : ", Ui.Log(main.DockLog).Last());
+
+                FormDockController controller = Ui.AddController(main, "RC1", Ui.PROVIDER);
+                Ui.Find<ComboBox>(controller, "cmbControllerTagType").SelectedIndex = (int)Common.eDataType.eVT_I4;
+                Ui.SetText(controller, "txtControllerTagPut", "0xZZ");
+                Ui.Click(controller, "btnControllerTagPut");
+                Assert.StartsWith("0x80070057|NG : ", Ui.Log(main.DockLog).Last());
+            });
+        }
+
+        [Fact]
+        public void PutsATypedTagAndGetsItBack()
+        {
+            Ui.WithMain(main =>
+            {
+                FormDockController controller = Ui.AddController(main, "RC1", Ui.PROVIDER);
+                Ui.Find<ComboBox>(controller, "cmbControllerTagType").SelectedIndex = (int)Common.eDataType.eVT_R8;
+                Ui.Find<CheckBox>(controller, "chkControllerTagTypeArray").Checked = true;
+                Ui.SetText(controller, "txtControllerTagPut", "1.5, 2");
+                Ui.Click(controller, "btnControllerTagPut");
+                Ui.Find<ComboBox>(controller, "cmbControllerTagType").SelectedIndex = 0;
+                Ui.Find<CheckBox>(controller, "chkControllerTagTypeArray").Checked = false;
+
+                Ui.Click(controller, "btnControllerTagGet");
+                Assert.Equal("1.5,2", Ui.Find<TextBox>(controller, "txtControllerTagGet").Text);
+                Assert.Equal((int)Common.eDataType.eVT_R8, Ui.Find<ComboBox>(controller, "cmbControllerTagType").SelectedIndex);
+                Assert.True(Ui.Find<CheckBox>(controller, "chkControllerTagTypeArray").Checked);
+                Assert.Equal("|OK : 8197,1.5,2", Ui.Log(main.DockLog).Last());
+            });
+        }
+
+        [Fact]
+        public void AddsAVariableAndPutsAndGetsATypedValue()
+        {
+            Ui.WithMain(main =>
+            {
+                FormDockController controller = Ui.AddController(main, "RC1", Ui.PROVIDER);
+                Ui.Find<ComboBox>(controller, "cmbObjectAddKind").SelectedIndex = 0;
+                Ui.SetText(controller, "txtObjectAddAddName", "V1");
+                Ui.Click(controller, "btnObjectAddAddAdd");
+                FormDockVariable variable = main.DicDockForm.Values.OfType<FormDockVariable>().Single();
+
+                Ui.Find<ComboBox>(variable, "cmbVaribaleValueType").SelectedIndex = (int)Common.eDataType.eVT_I4;
+                Ui.Find<CheckBox>(variable, "chkVaribaleValueTypeArray").Checked = true;
+                Ui.SetText(variable, "txtVariableValuePut", "1, 0x10");
+                Ui.Click(variable, "btnVaribaleValuePut");
+                Ui.Find<ComboBox>(variable, "cmbVaribaleValueType").SelectedIndex = 0;
+                Ui.Click(variable, "btnVariableValueGet");
+
+                Assert.Equal("1,16", Ui.Find<TextBox>(variable, "txtVariableValueGet").Text);
+                Assert.Equal((int)Common.eDataType.eVT_I4, Ui.Find<ComboBox>(variable, "cmbVaribaleValueType").SelectedIndex);
+                Assert.Equal("|OK : 8195,1,16", Ui.Log(main.DockLog).Last());
+
+                Ui.Click(controller, "btnObjectAddNamesGet");
+                Assert.Equal(new object[] { "V1" }, Ui.Find<ListBox>(controller, "lstBoxObjectAddNamesNames").Items.Cast<object>());
+            });
+        }
+
+        [Fact]
+        public void EachKindOfChildOpensItsOwnWindow()
+        {
+            Ui.WithMain(main =>
+            {
+                FormDockController controller = Ui.AddController(main, "RC1", Ui.PROVIDER);
+                string[] names = { "V", "R", "F.txt", "T", "E", "C" };
+                for (int i = 0; i < names.Length; i++)
+                {
+                    Ui.Find<ComboBox>(controller, "cmbObjectAddKind").SelectedIndex = i;
+                    Ui.SetText(controller, "txtObjectAddAddName", names[i]);
+                    Ui.Click(controller, "btnObjectAddAddAdd");
+                }
+                Assert.Equal(new[] { "Variable - V", "Robot - R", "File - F.txt", "Task - T", "Extension - E", "Command - C" },
+                    main.DicDockForm.Values.Skip(4).Select(f => f.Text));
+                Assert.Equal(1, main.CaoEngineStatus.ObjectCounts("CaoCommand"));
+            });
+        }
+
+        [Fact]
+        public void AMessageArrivesOpensAndIsRepliedToClearedAndReleased()
+        {
+            Ui.WithMain(main =>
+            {
+                FormDockController controller = Ui.AddController(main, "RC1", Ui.PROVIDER);
+                Ui.Find<ComboBox>(controller, "cmbObjectExecuteType").SelectedIndex = (int)Common.eDataType.eVT_BSTR;
+                Ui.SetText(controller, "txtObjectExecuteCommand", "Hello");
+                Ui.SetText(controller, "txtObjectExecuteParameter", "hi");
+                Ui.Click(controller, "btnObjectExecuteExecute");
+
+                ListView messages = Ui.Find<ListView>(controller, "lvMessage");
+                Assert.Equal("Hello", messages.Items.Cast<ListViewItem>().Single().SubItems[2].Text);
+                Assert.Contains("|Wss(\"Default\").Ctrls(\"RC1\").OnMessage(1)", Ui.Log(main.DockLog));
+
+                messages.Items[0].Selected = true;
+                Ui.Click(controller, "btnMessageOpen");
+                FormDockMessage message = main.DockLog.DockPanel.Contents.OfType<FormDockMessage>().Single();
+                Assert.Equal("Hello", Ui.Find<TextBox>(message, "txtMessageDescription").Text);
+                Assert.Equal("hi", Ui.Find<TextBox>(message, "txtMessageValue").Text);
+                Assert.Equal("RC1", Ui.Find<TextBox>(message, "txtMessageSource").Text);
+
+                Ui.SetText(message, "txtMessageReplyValue", "ok");
+                Ui.Click(message, "btnCaoMessageReplyReply");
+                Assert.Equal(new[] { "|Wss(\"Default\").Ctrls(\"RC1\").OnMessage(1).Reply(8,ok)", "|OK" }, Ui.Log(main.DockLog).Skip(Ui.Log(main.DockLog).Count - 2));
+                Ui.Click(message, "btnCaoMessageClear");
+                Assert.Equal("|OK", Ui.Log(main.DockLog).Last());
+
+                Ui.Click(message, "btnCaoMessageDelete");
+                Assert.Empty(messages.Items);
+                Assert.Equal(0, main.CaoEngineStatus.ObjectCounts("CaoMessage"));
+            });
+        }
+
+        [Fact]
+        public void QueuedMessagesComeByGetMessageAndTheOldestIsDroppedPastTheLimit()
+        {
+            HistoryData history = History.GetHistoryData();
+            history.nMaxOnMessageCount = 1;
+            History.UpdateHistoryData(history);
+            try
+            {
+                Ui.WithMain(main =>
+                {
+                    FormDockController controller = Ui.AddController(main, "RC1", Ui.PROVIDER, true);
+                    ListView messages = Ui.Find<ListView>(controller, "lvMessage");
+                    Ui.SetText(controller, "txtObjectExecuteParameter", "3,1");
+                    Ui.Click(controller, "btnObjectExecuteExecute");
+                    Ui.Click(controller, "btnObjectExecuteExecute");
+                    Assert.Empty(messages.Items);
+
+                    Ui.Click(controller, "btnMessageGetMessage");
+                    messages.Items[0].Selected = true;
+                    Ui.Click(controller, "btnMessageOpen");
+                    FormDockMessage first = main.DockLog.DockPanel.Contents.OfType<FormDockMessage>().Single();
+                    Assert.Equal("1", Ui.Find<TextBox>(first, "txtMessageValue").Text);
+
+                    Ui.Click(controller, "btnMessageGetMessage");
+                    Assert.Equal("2", messages.Items.Cast<ListViewItem>().Single().Text);
+                    Assert.EndsWith("(This OnMessage has been released.)", first.Text);
+                    Ui.Click(first, "btnCaoMessageReplyReply");
+                    Assert.Equal("|Wss(\"Default\").Ctrls(\"RC1\").OnMessage(1) has been released.", Ui.Log(main.DockLog).Last());
+
+                    Ui.Click(controller, "btnMessageGetMessage");
+                    Assert.Equal("|OK", Ui.Log(main.DockLog).Last());
+                });
+            }
+            finally
+            {
+                History.UpdateHistoryData(new HistoryData());
+            }
+        }
+
+        [Fact]
+        public void DeletingTheControllerReleasesItAndItsChildren()
+        {
+            Ui.WithMain(main =>
+            {
+                FormDockController controller = Ui.AddController(main, "RC1", Ui.PROVIDER);
+                Ui.SetText(controller, "txtObjectAddAddName", "V1");
+                Ui.Click(controller, "btnObjectAddAddAdd");
+                Ui.Click(controller, "btnControllerDelete");
+
+                Assert.Empty(main.DicDockForm.Values.OfType<FormDockController>());
+                Assert.Empty(main.DicDockForm.Values.OfType<FormDockVariable>());
+                Assert.Equal(0, main.CaoEngineStatus.ObjectCounts("CaoController"));
+                Assert.Equal(0, main.CaoEngineStatus.ObjectCounts("CaoVariable"));
+                Assert.Contains("|Wss(\"Default\").Ctrls.Remove(\"RC1\")", Ui.Log(main.DockLog));
+            });
+        }
+    }
+}
