@@ -68,7 +68,7 @@ namespace WeifenLuo.WinFormsUI.Docking
             public DockPaneStripBase CreateDockPaneStrip(DockPane pane) { return new PlainPaneStrip(pane); }
             public DockPaneCaptionBase CreateDockPaneCaption(DockPane pane) { return new PlainCaption(pane); }
             public AutoHideStripBase CreateAutoHideStrip(DockPanel panel) { return new PlainAutoHideStrip(panel); }
-            public DockPanel.AutoHideWindowControl CreateAutoHideWindow(DockPanel panel) { return new DockPanel.AutoHideWindowControl(panel); }
+            public DockPanel.AutoHideWindowControl CreateAutoHideWindow(DockPanel panel) { return new PlainAutoHideWindow(panel); }
             public DockWindow CreateDockWindow(DockPanel panel, DockState state) { return new PlainDockWindow(panel, state); }
             public DockPane.SplitterControlBase CreateSplitterControl(DockPane pane) { return new DockPane.SplitterControlBase(pane); }
             public SplitterBase CreateSplitterControl(ISplitterHost host) { return new PlainSplitter(host); }
@@ -76,6 +76,38 @@ namespace WeifenLuo.WinFormsUI.Docking
             public DockPanel.IPaneIndicator CreatePaneIndicator(ThemeBase theme) { return new PlainPaneIndicator(); }
             public DockPanel.IPanelIndicator CreatePanelIndicator(DockStyle style, ThemeBase theme) { return new PlainPanelIndicator(style); }
             public DockOutlineBase CreateDockOutline() { return new PlainOutline(); }
+        }
+
+        /// <summary>
+        /// The window an auto-hidden pane slides out in: the active pane fills it beside the
+        /// splitter, the other panes wait out of sight.
+        /// </summary>
+        private class PlainAutoHideWindow : DockPanel.AutoHideWindowControl
+        {
+            public PlainAutoHideWindow(DockPanel panel) : base(panel) { }
+
+            protected override void OnLayout(LayoutEventArgs levent)
+            {
+                DockPadding.All = 0;
+                if (DockState == DockState.DockLeftAutoHide)
+                    m_splitter.Dock = DockStyle.Right;
+                else if (DockState == DockState.DockRightAutoHide)
+                    m_splitter.Dock = DockStyle.Left;
+                else if (DockState == DockState.DockTopAutoHide)
+                    m_splitter.Dock = DockStyle.Bottom;
+                else if (DockState == DockState.DockBottomAutoHide)
+                    m_splitter.Dock = DockStyle.Top;
+
+                Rectangle rectDisplaying = DisplayingRectangle;
+                Rectangle rectHidden = new Rectangle(-rectDisplaying.Width, rectDisplaying.Y, rectDisplaying.Width, rectDisplaying.Height);
+                foreach (Control control in Controls)
+                {
+                    DockPane pane = control as DockPane;
+                    if (pane != null)
+                        pane.Bounds = pane == ActivePane ? rectDisplaying : rectHidden;
+                }
+                base.OnLayout(levent);
+            }
         }
 
         private class PlainDockWindow : DockWindow
@@ -207,7 +239,7 @@ namespace WeifenLuo.WinFormsUI.Docking
         /// <summary>
         /// The tabs of auto-hidden windows along the panel's edges. The dock panel lays this strip
         /// over the whole panel and clips it with a Region, which Mono ignores, so it stays hidden
-        /// while nothing is auto-hidden.
+        /// while nothing is auto-hidden, and behind the dock windows while something is.
         /// </summary>
         private class PlainAutoHideStrip : AutoHideStripBase
         {
@@ -232,14 +264,24 @@ namespace WeifenLuo.WinFormsUI.Docking
 
             protected override void OnLayout(LayoutEventArgs levent)
             {
-                Visible = HasTabs;
+                ShowIfTabs();
                 base.OnLayout(levent);
             }
 
             protected override void OnRefreshChanges()
             {
-                Visible = HasTabs;
+                ShowIfTabs();
                 Invalidate();
+            }
+
+            /// <summary>
+            /// Behind the dock windows, the strip shows only in the margins they leave for it.
+            /// </summary>
+            private void ShowIfTabs()
+            {
+                Visible = HasTabs;
+                if (Visible)
+                    SendToBack();
             }
 
             protected override Rectangle GetTabBounds(Tab tab)
@@ -248,7 +290,8 @@ namespace WeifenLuo.WinFormsUI.Docking
                 {
                     Rectangle strip = GetTabStripRectangle(state);
                     bool bVertical = state == DockState.DockLeftAutoHide || state == DockState.DockRightAutoHide;
-                    int offset = 0;
+                    // Tabs start past the corner where two strips meet.
+                    int offset = MeasureHeight();
                     foreach (Pane pane in GetPanes(state))
                     {
                         foreach (Tab t in pane.AutoHideTabs)
@@ -278,7 +321,6 @@ namespace WeifenLuo.WinFormsUI.Docking
             {
                 AutoHideStripPalette palette = DockPanel.Theme.ColorPalette.AutoHideStripDefault;
                 using (Brush back = new SolidBrush(palette.Background))
-                using (StringFormat vertical = new StringFormat(StringFormatFlags.DirectionVertical))
                 using (Brush text = new SolidBrush(palette.Text))
                 {
                     foreach (DockState state in States)
@@ -290,7 +332,12 @@ namespace WeifenLuo.WinFormsUI.Docking
                             {
                                 Rectangle rect = GetTabBounds(tab);
                                 e.Graphics.DrawRectangle(SystemPens.ControlDark, rect);
-                                e.Graphics.DrawString(tab.Content.DockHandler.TabText, Font, text, rect, bVertical ? vertical : StringFormat.GenericDefault);
+                                GraphicsState saved = e.Graphics.Save();
+                                e.Graphics.TranslateTransform(bVertical ? rect.Right : rect.Left, rect.Top);
+                                if (bVertical)
+                                    e.Graphics.RotateTransform(90);
+                                e.Graphics.DrawString(tab.Content.DockHandler.TabText, Font, text, 6, 3);
+                                e.Graphics.Restore(saved);
                             }
                     }
                 }
