@@ -68,7 +68,6 @@ namespace CaoTester2
         private string _strNodeKey;
         private List<CaoInfo> _lstCaoInfo;
         private int _nMaxOnMessageCount;
-        private List<MessageData> _lstMessage = new List<MessageData>();
         private Dictionary<int, FormDockMessage> _dicFormMessage = new Dictionary<int, FormDockMessage>();
         private FormPicture _formPicExecuteResult = null;
         private FormPicture _formPicTag = null;
@@ -147,9 +146,9 @@ namespace CaoTester2
                 // Open message windows stay, marked as released; the messages go with the
                 // controller.
                 _caoController.OnMessage -= new CaoMessageHandler(CaoController_OnMessage);
-                while (_lstMessage.Count > 0)
+                while (lvMessage.Items.Count > 0)
                 {
-                    ReleaseMessage(_lstMessage[0]);
+                    ReleaseMessage(lvMessage.Items[0]);
                 }
                 _formMain.caoObjManager.Remove(_lstCaoInfo, _caoControllers, _caoController, _caoController.Name);
             }
@@ -503,36 +502,29 @@ namespace CaoTester2
         }
 
         /// <summary>
-        /// Lists a message; past the most the history allows, the oldest is released.
+        /// Lists a message, oldest first, its MessageData in the item's Tag; past the most the
+        /// history allows, the oldest is released.
         /// </summary>
         private void AddMessage(CCaoMessage message)
         {
             MessageData data = new MessageData(message);
-            _lstMessage.Add(data);
             ListViewItem item = new ListViewItem(new string[] { data.GetSafeSerialNumber(), data.GetSafeDateTime(), data.GetSafeDescription() });
             item.Tag = data;
             lvMessage.Items.Add(item);
-            while (_lstMessage.Count > _nMaxOnMessageCount)
+            while (lvMessage.Items.Count > _nMaxOnMessageCount)
             {
-                ReleaseMessage(_lstMessage[0]);
+                ReleaseMessage(lvMessage.Items[0]);
             }
         }
 
         /// <summary>
         /// Drops a message from the list and releases it; its open window is told so.
         /// </summary>
-        private void ReleaseMessage(MessageData data)
+        private void ReleaseMessage(ListViewItem item)
         {
+            MessageData data = (MessageData)item.Tag;
             int nSerialNumber = data.message.SerialNumber;
-            _lstMessage.Remove(data);
-            foreach (ListViewItem item in lvMessage.Items)
-            {
-                if (item.Tag == data)
-                {
-                    lvMessage.Items.Remove(item);
-                    break;
-                }
-            }
+            lvMessage.Items.Remove(item);
             FormDockMessage form;
             if (_dicFormMessage.TryGetValue(nSerialNumber, out form))
             {
@@ -574,11 +566,11 @@ namespace CaoTester2
 
         private void FormDockMessage_DeleteFormEvent(object sender, int nSerialNumber)
         {
-            MessageData data = _lstMessage.FirstOrDefault(m => m.message.SerialNumber == nSerialNumber);
+            ListViewItem item = lvMessage.Items.Cast<ListViewItem>().FirstOrDefault(i => ((MessageData)i.Tag).message.SerialNumber == nSerialNumber);
             _dicFormMessage.Remove(nSerialNumber);
-            if (data != null)
+            if (item != null)
             {
-                ReleaseMessage(data);
+                ReleaseMessage(item);
             }
             LogManager.WriteLogSucceeded();
         }

@@ -135,7 +135,8 @@ namespace CaoTester2.Tests
 
                 Ui.SetText(message, "txtMessageReplyValue", "ok");
                 Ui.Click(message, "btnCaoMessageReplyReply");
-                Assert.Equal(new[] { "|Wss(\"Default\").Ctrls(\"RC1\").OnMessage(1).Reply(8,ok)", "|OK" }, Ui.Log(main.DockLog).Skip(Ui.Log(main.DockLog).Count - 2));
+                var log = Ui.Log(main.DockLog);
+                Assert.Equal(new[] { "|Wss(\"Default\").Ctrls(\"RC1\").OnMessage(1).Reply(8,ok)", "|OK" }, log.Skip(log.Count - 2));
                 Ui.Click(message, "btnCaoMessageClear");
                 Assert.Equal("|OK", Ui.Log(main.DockLog).Last());
 
