@@ -721,14 +721,18 @@ namespace CaoTester2
             return new FormPicture(strName);
         }
 
-        public static void SafeRelease(System.Drawing.Image img)
+        public static void SafeRelease(System.Windows.Forms.PictureBox pic, FormPicture formPic = null)
         {
+            System.Drawing.Image img = pic.Image;
             if (img != null)
             {
+                // Neither the box nor an open viewer of the same image keeps it once disposed.
+                pic.Image = null;
+                if ((formPic != null) && (!formPic.IsDisposed))
+                {
+                    formPic.SetPicture(null);
+                }
                 img.Dispose();
-                // This assigns only the local parameter. The caller's variable still refers to the
-                // disposed image.
-                img = null;
             }
         }
 

@@ -103,10 +103,10 @@ namespace CaoTester2
 			if (!HideOnClose)
 			{
 				// フォーム表示であるならば、閉じるときにエラーを抑止する
-				Common.SafeRelease(picObjectExecuteParametersGet.Image);
-				Common.SafeRelease(picObjectExecuteResultGet.Image);
-				Common.SafeRelease(picCommandTagGet.Image);
-				Common.SafeRelease(picCommandIDGet.Image);
+				Common.SafeRelease(picObjectExecuteParametersGet);
+				Common.SafeRelease(picObjectExecuteResultGet);
+				Common.SafeRelease(picCommandTagGet);
+				Common.SafeRelease(picCommandIDGet);
 				Common.SafeClose(_formPicExecuteParameters);
 				Common.SafeClose(_formPicExecuteResult);
 				Common.SafeClose(_formPicTag);
@@ -117,10 +117,10 @@ namespace CaoTester2
 				// オブジェクトテストツールを閉じる
 				try
 				{
-					Common.SafeRelease(picObjectExecuteParametersGet.Image);
-					Common.SafeRelease(picObjectExecuteResultGet.Image);
-					Common.SafeRelease(picCommandTagGet.Image);
-					Common.SafeRelease(picCommandIDGet.Image);
+					Common.SafeRelease(picObjectExecuteParametersGet);
+					Common.SafeRelease(picObjectExecuteResultGet);
+					Common.SafeRelease(picCommandTagGet);
+					Common.SafeRelease(picCommandIDGet);
 					Common.SafeClose(_formPicExecuteParameters);
 					Common.SafeClose(_formPicExecuteResult);
 					Common.SafeClose(_formPicTag);
@@ -292,7 +292,7 @@ namespace CaoTester2
 				cmbObjectExecuteParametersType.SelectedIndex = Common.GetDataTypeFromObject(objValue);
 				txtObjectExecuteParametersGet.Text = Common.GetStringValue(objValue, Common.ITEM_MAX_DISP_ELEMENTS, true, true);
 				// Imageを解放する(アクセス跡が残ってしまい、更新できないというエラーになる)
-				Common.SafeRelease(picObjectExecuteParametersGet.Image);
+				Common.SafeRelease(picObjectExecuteParametersGet, _formPicExecuteParameters);
 				// Only byte arrays are treated as images. For any other type, the old image has
 				// still been released above.
 				if (objValue is System.Byte[])
@@ -370,7 +370,7 @@ namespace CaoTester2
 				txtObjectExecuteResultType.Text = strDataType;
 				txtObjectExecuteResultGet.Text = Common.GetStringValue(objValue, Common.ITEM_MAX_DISP_ELEMENTS, true, true);
 				// Imageを解放する(アクセス跡が残ってしまい、更新できないというエラーになる)
-				Common.SafeRelease(picObjectExecuteResultGet.Image);
+				Common.SafeRelease(picObjectExecuteResultGet, _formPicExecuteResult);
 				if (objValue is System.Byte[])
 				{
 					try
@@ -554,7 +554,7 @@ namespace CaoTester2
 				cmbCommandTagType.SelectedIndex = Common.GetDataTypeFromObject(objValue);
 				txtCommandTagGet.Text = Common.GetStringValue(objValue, Common.ITEM_MAX_DISP_ELEMENTS, true, true);
 				// Imageを解放する(アクセス跡が残ってしまい、更新できないというエラーになる)
-				Common.SafeRelease(picCommandTagGet.Image);
+				Common.SafeRelease(picCommandTagGet, _formPicTag);
 				if (objValue is System.Byte[])
 				{
 					try
@@ -638,7 +638,7 @@ namespace CaoTester2
 				cmbCommandIDType.SelectedIndex = Common.GetDataTypeFromObject(objValue);
 				txtCommandIDGet.Text = Common.GetStringValue(objValue, Common.ITEM_MAX_DISP_ELEMENTS, true, true);
 				// Imageを解放する(アクセス跡が残ってしまい、更新できないというエラーになる)
-				Common.SafeRelease(picCommandIDGet.Image);
+				Common.SafeRelease(picCommandIDGet, _formPicID);
 				if (objValue is System.Byte[])
 				{
 					try

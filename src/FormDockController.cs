@@ -130,9 +130,9 @@ namespace CaoTester2
                 return;
             }
 
-            Common.SafeRelease(picObjectExecuteResultValue.Image);
-            Common.SafeRelease(picControllerTagGet.Image);
-            Common.SafeRelease(picControllerIDGet.Image);
+            Common.SafeRelease(picObjectExecuteResultValue);
+            Common.SafeRelease(picControllerTagGet);
+            Common.SafeRelease(picControllerIDGet);
             Common.SafeClose(_formPicExecuteResult);
             Common.SafeClose(_formPicTag);
             Common.SafeClose(_formPicID);
@@ -330,8 +330,7 @@ namespace CaoTester2
         /// </summary>
         private void ShowPicture(PictureBox pic, FormPicture formPic, object value)
         {
-            Common.SafeRelease(pic.Image);
-            pic.Image = null;
+            Common.SafeRelease(pic, formPic);
             if (value is byte[])
             {
                 try

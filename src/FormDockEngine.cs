@@ -68,7 +68,7 @@ namespace CaoTester2
             if (!this.HideOnClose)
             {
                 // +CAO拡張
-                Common.SafeRelease(picCaoEngineExecuteResultValue.Image);
+                Common.SafeRelease(picCaoEngineExecuteResultValue);
                 Common.SafeClose(_formPicExecuteResult);
             }
             else
@@ -77,7 +77,7 @@ namespace CaoTester2
                 try
                 {
                     // +CAO拡張
-                    Common.SafeRelease(picCaoEngineExecuteResultValue.Image);
+                    Common.SafeRelease(picCaoEngineExecuteResultValue);
                     Common.SafeClose(_formPicExecuteResult);
                 }
                 catch (Exception ex)
@@ -166,7 +166,7 @@ namespace CaoTester2
 
                 //webcam のScreenShot用
                 // +CAO拡張
-                Common.SafeRelease(picCaoEngineExecuteResultValue.Image);
+                Common.SafeRelease(picCaoEngineExecuteResultValue, _formPicExecuteResult);
                 if (objTmp4Result is byte[])
                 {
                     try

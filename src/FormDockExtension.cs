@@ -80,9 +80,9 @@ namespace CaoTester2
             // removed from caoObjManager.
             if (HideOnClose == false)
             {
-                Common.SafeRelease(picObjectExecuteResultValue.Image);
-                Common.SafeRelease(picExtensionTagGet.Image);
-                Common.SafeRelease(picExtensionIDGet.Image);
+                Common.SafeRelease(picObjectExecuteResultValue);
+                Common.SafeRelease(picExtensionTagGet);
+                Common.SafeRelease(picExtensionIDGet);
                 Common.SafeClose(_formPicExecuteResult);
                 Common.SafeClose(_formPicTag);
                 Common.SafeClose(_formPicID);
@@ -91,9 +91,9 @@ namespace CaoTester2
 
             try
             {
-                Common.SafeRelease(picObjectExecuteResultValue.Image);
-                Common.SafeRelease(picExtensionTagGet.Image);
-                Common.SafeRelease(picExtensionIDGet.Image);
+                Common.SafeRelease(picObjectExecuteResultValue);
+                Common.SafeRelease(picExtensionTagGet);
+                Common.SafeRelease(picExtensionIDGet);
                 Common.SafeClose(_formPicExecuteResult);
                 Common.SafeClose(_formPicTag);
                 Common.SafeClose(_formPicID);
@@ -303,7 +303,7 @@ namespace CaoTester2
 
                 // The previous image is released before a new one is decoded, whether or not the
                 // new value is an image.
-                Common.SafeRelease(picExtensionTagGet.Image);
+                Common.SafeRelease(picExtensionTagGet, _formPicTag);
                 if (vt_value is byte[])
                 {
                     try
@@ -392,7 +392,7 @@ namespace CaoTester2
                 cmbExtensionIDType.SelectedIndex = Common.GetDataTypeFromObject(vt_Value);
                 txtExtensionIDGet.Text = Common.GetStringValue(vt_Value, Common.ITEM_MAX_DISP_ELEMENTS, true, true);
 
-                Common.SafeRelease(picExtensionIDGet.Image);
+                Common.SafeRelease(picExtensionIDGet, _formPicID);
                 if (vt_Value is byte[])
                 {
                     try
@@ -470,7 +470,7 @@ namespace CaoTester2
                 txtObjectExecuteResultValue.Text = Common.GetStringValue(retVar, Common.ITEM_MAX_DISP_ELEMENTS, true, true);
 
                 // The earlier result image is released before the new result is examined.
-                Common.SafeRelease(picObjectExecuteResultValue.Image);
+                Common.SafeRelease(picObjectExecuteResultValue, _formPicExecuteResult);
                 if (retVar is byte[])
                 {
                     try

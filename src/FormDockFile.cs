@@ -153,10 +153,10 @@ namespace CaoTester2
 			// released and the CAO objects are not removed from caoObjManager.
 			if (!this.HideOnClose)
 			{
-				Common.SafeRelease(this.picObjectExecuteResultValue.Image);
-				Common.SafeRelease(this.picFileValueValueValue.Image);
-				Common.SafeRelease(this.picFileTagGet.Image);
-				Common.SafeRelease(this.picFileIDGet.Image);
+				Common.SafeRelease(this.picObjectExecuteResultValue);
+				Common.SafeRelease(this.picFileValueValueValue);
+				Common.SafeRelease(this.picFileTagGet);
+				Common.SafeRelease(this.picFileIDGet);
 				Common.SafeClose(_formPicValue);
 				Common.SafeClose(_formPicExecuteResult);
 				Common.SafeClose(_formPicTag);
@@ -168,10 +168,10 @@ namespace CaoTester2
 			// name. A failure here is only logged, so the close still goes ahead.
 			try
 			{
-				Common.SafeRelease(this.picObjectExecuteResultValue.Image);
-				Common.SafeRelease(this.picFileValueValueValue.Image);
-				Common.SafeRelease(this.picFileTagGet.Image);
-				Common.SafeRelease(this.picFileIDGet.Image);
+				Common.SafeRelease(this.picObjectExecuteResultValue);
+				Common.SafeRelease(this.picFileValueValueValue);
+				Common.SafeRelease(this.picFileTagGet);
+				Common.SafeRelease(this.picFileIDGet);
 				Common.SafeClose(_formPicValue);
 				Common.SafeClose(_formPicExecuteResult);
 				Common.SafeClose(_formPicTag);
@@ -264,7 +264,7 @@ namespace CaoTester2
 				this.txtObjectExecuteResultValue.Text = Common.GetStringValue(varResult, Common.ITEM_MAX_DISP_ELEMENTS, true, true);
                 // The previous preview is released before any new image is assigned, so a
                 // non-image result leaves the box empty.
-                Common.SafeRelease(this.picObjectExecuteResultValue.Image);
+                Common.SafeRelease(this.picObjectExecuteResultValue, _formPicExecuteResult);
                 // A byte-array result might be an image. A decode failure is expected and
                 // swallowed; the open pop-up is closed so it does not keep showing an older image.
                 if (varResult is byte[])
@@ -468,7 +468,7 @@ namespace CaoTester2
 			{
 				LogManager.WriteLogFile_GetValue(_lstCaoInfo);
 				object varValue = _caoFile.Value;
-				Common.SafeRelease(this.picFileValueValueValue.Image);
+				Common.SafeRelease(this.picFileValueValueValue, _formPicValue);
 				string strRacValue = Common.GetStringRacValue(varValue, Common.ITEM_MAX_DISP_ELEMENTS, true, true);
 				if (varValue is byte[])
 				{
@@ -768,7 +768,7 @@ namespace CaoTester2
 				// reuses that type unless the user changes it.
 				this.cmbFileTagType.SelectedIndex = Common.GetDataTypeFromObject(varValue);
 				this.txtFileTagGet.Text = Common.GetStringValue(varValue, Common.ITEM_MAX_DISP_ELEMENTS, true, true);
-				Common.SafeRelease(this.picFileTagGet.Image);
+				Common.SafeRelease(this.picFileTagGet, _formPicTag);
 				// Byte-array tags get the same image preview handling as Execute results.
 				if (varValue is byte[])
 				{
@@ -853,7 +853,7 @@ namespace CaoTester2
 				// As with Tag, the ID type combo is set from the value read back.
 				this.cmbFileIDType.SelectedIndex = Common.GetDataTypeFromObject(varValue);
 				this.txtFileIDGet.Text = Common.GetStringValue(varValue, Common.ITEM_MAX_DISP_ELEMENTS, true, true);
-				Common.SafeRelease(this.picFileIDGet.Image);
+				Common.SafeRelease(this.picFileIDGet, _formPicID);
 				if (varValue is byte[])
 				{
 					try

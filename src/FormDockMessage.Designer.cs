@@ -446,7 +446,7 @@ namespace CaoTester2
                     var strType = Common.c_strValueTypes[Common.GetDataTypeFromObject(obj)];
                     txtMessageValueType.Text = strType;
                     txtMessageValue.Text = Common.GetStringValue(obj, Common.ITEM_MAX_DISP_ELEMENTS, true, true);
-                    Common.SafeRelease(picMessageValue.Image);
+                    Common.SafeRelease(picMessageValue, _formPicValue);
                     if (obj is byte[])
                     {
                         try
@@ -490,14 +490,14 @@ namespace CaoTester2
 
             if (HideOnClose == false)
             {
-                Common.SafeRelease(picMessageValue.Image);
+                Common.SafeRelease(picMessageValue);
                 Common.SafeClose(_formPicValue);
             }
             else
             {
                 try
                 {
-                    Common.SafeRelease(picMessageValue.Image);
+                    Common.SafeRelease(picMessageValue);
                     Common.SafeClose(_formPicValue);
                 }
                 catch (Exception ex)

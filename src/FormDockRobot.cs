@@ -201,9 +201,9 @@ namespace CaoTester2
             if (HideOnClose == false)
             {
                 //リソースを破棄
-                Common.SafeRelease(picObjectExecuteResultValue.Image);
-                Common.SafeRelease(picRobotTagGet.Image);
-                Common.SafeRelease(picRobotIDGet.Image);
+                Common.SafeRelease(picObjectExecuteResultValue);
+                Common.SafeRelease(picRobotTagGet);
+                Common.SafeRelease(picRobotIDGet);
                 Common.SafeClose(_formPicExecuteResult);
                 Common.SafeClose(_formPicTag);
                 Common.SafeClose(_formPicID);
@@ -213,9 +213,9 @@ namespace CaoTester2
             try
             {
                 //リソースを破棄
-                Common.SafeRelease(picObjectExecuteResultValue.Image);
-                Common.SafeRelease(picRobotTagGet.Image);
-                Common.SafeRelease(picRobotIDGet.Image);
+                Common.SafeRelease(picObjectExecuteResultValue);
+                Common.SafeRelease(picRobotTagGet);
+                Common.SafeRelease(picRobotIDGet);
                 Common.SafeClose(_formPicExecuteResult);
                 Common.SafeClose(_formPicTag);
                 Common.SafeClose(_formPicID);
@@ -536,7 +536,7 @@ namespace CaoTester2
                 txtRobotTagGet.Text = Common.GetStringValue(objValue, Common.ITEM_MAX_DISP_ELEMENTS, true, true);
 
                 // The previous image is released whether or not the new value is an image.
-                Common.SafeRelease(picRobotTagGet.Image);
+                Common.SafeRelease(picRobotTagGet, _formPicTag);
                 if (objValue is byte[])
                 {
                     try
@@ -650,7 +650,7 @@ namespace CaoTester2
                 cmbRobotIDType.SelectedIndex = Common.GetDataTypeFromObject(objValue);
                 txtRobotIDGet.Text = Common.GetStringValue(objValue, Common.ITEM_MAX_DISP_ELEMENTS, true, true);
 
-                Common.SafeRelease(picRobotIDGet.Image);
+                Common.SafeRelease(picRobotIDGet, _formPicID);
                 if (objValue is byte[])
                 {
                     try
@@ -736,7 +736,7 @@ namespace CaoTester2
                 txtObjectExecuteResultType.Text = strReturnRacType;
                 txtObjectExecuteResultValue.Text = Common.GetStringValue(objOut, Common.ITEM_MAX_DISP_ELEMENTS, true, true);
 
-                Common.SafeRelease(picObjectExecuteResultValue.Image);
+                Common.SafeRelease(picObjectExecuteResultValue, _formPicExecuteResult);
                 if (objOut is byte[])
                 {
                     try

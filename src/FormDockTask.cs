@@ -137,9 +137,9 @@ namespace CaoTester2
             }
             else if (!HideOnClose)
             {
-                Common.SafeRelease(picObjectExecuteResultValue.Image);
-                Common.SafeRelease(picTaskTagGet.Image);
-                Common.SafeRelease(picTaskIDGet.Image);
+                Common.SafeRelease(picObjectExecuteResultValue);
+                Common.SafeRelease(picTaskTagGet);
+                Common.SafeRelease(picTaskIDGet);
                 Common.SafeClose(_formPicExecuteResult);
                 Common.SafeClose(_formPicTag);
                 Common.SafeClose(_formPicID);
@@ -151,9 +151,9 @@ namespace CaoTester2
                 // removal throws. Errors are only logged, so the close still goes ahead.
                 try
                 {
-                    Common.SafeRelease(picObjectExecuteResultValue.Image);
-                    Common.SafeRelease(picTaskTagGet.Image);
-                    Common.SafeRelease(picTaskIDGet.Image);
+                    Common.SafeRelease(picObjectExecuteResultValue);
+                    Common.SafeRelease(picTaskTagGet);
+                    Common.SafeRelease(picTaskIDGet);
                     Common.SafeClose(_formPicExecuteResult);
                     Common.SafeClose(_formPicTag);
                     Common.SafeClose(_formPicID);
@@ -366,7 +366,7 @@ namespace CaoTester2
                 // after writes back the same type.
                 cmbTaskTagType.SelectedIndex = Common.GetDataTypeFromObject(tag);
                 txtTaskTagGet.Text = Common.GetStringValue(tag, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
-                Common.SafeRelease(picTaskTagGet.Image);
+                Common.SafeRelease(picTaskTagGet, _formPicTag);
                 // Byte arrays are tried as images. Bytes that don't decode close the open viewer
                 // instead of failing the Get.
                 if (tag is byte[])
@@ -449,7 +449,7 @@ namespace CaoTester2
                 string stringRacValue = Common.GetStringRacValue(iD, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
                 cmbTaskIDType.SelectedIndex = Common.GetDataTypeFromObject(iD);
                 txtTaskIDGet.Text = Common.GetStringValue(iD, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
-                Common.SafeRelease(picTaskIDGet.Image);
+                Common.SafeRelease(picTaskIDGet, _formPicID);
                 // ID images follow the same rules as Tag, with their own picture box and viewer.
                 if (iD is byte[])
                 {
@@ -515,7 +515,7 @@ namespace CaoTester2
                 string stringRacValue = Common.GetStringRacValue(obj, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
                 txtObjectExecuteResultType.Text = arg;
                 txtObjectExecuteResultValue.Text = Common.GetStringValue(obj, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
-                Common.SafeRelease(picObjectExecuteResultValue.Image);
+                Common.SafeRelease(picObjectExecuteResultValue, _formPicExecuteResult);
                 // Execute results follow the same image rules as Tag, with their own picture box
                 // and viewer.
                 if (obj is byte[])

@@ -103,9 +103,9 @@ namespace CaoTester2
             // failures.
             if (!this.HideOnClose)
             {
-                Common.SafeRelease(this.picVariableValueGet.Image);
-                Common.SafeRelease(this.picVariableTagGet.Image);
-                Common.SafeRelease(this.picVariableIDGet.Image);
+                Common.SafeRelease(this.picVariableValueGet);
+                Common.SafeRelease(this.picVariableTagGet);
+                Common.SafeRelease(this.picVariableIDGet);
                 Common.SafeClose(_formPicValue);
                 Common.SafeClose(_formPicTag);
                 Common.SafeClose(_formPicID);
@@ -114,9 +114,9 @@ namespace CaoTester2
 
             try
             {
-                Common.SafeRelease(this.picVariableValueGet.Image);
-                Common.SafeRelease(this.picVariableTagGet.Image);
-                Common.SafeRelease(this.picVariableIDGet.Image);
+                Common.SafeRelease(this.picVariableValueGet);
+                Common.SafeRelease(this.picVariableTagGet);
+                Common.SafeRelease(this.picVariableIDGet);
                 Common.SafeClose(_formPicValue);
                 Common.SafeClose(_formPicTag);
                 Common.SafeClose(_formPicID);
@@ -235,7 +235,7 @@ namespace CaoTester2
 
                 // The old image is released on every Get, even when the new value holds no image
                 // bytes.
-                Common.SafeRelease(this.picVariableValueGet.Image);
+                Common.SafeRelease(this.picVariableValueGet, _formPicValue);
                 if (objCaoDataValue is byte[])
                 {
                     try
@@ -400,7 +400,7 @@ namespace CaoTester2
                 this.cmbVaribaleTagType.SelectedIndex = intDataType;
                 this.txtVariableTagGet.Text = Common.GetStringValue(objCaoDataTag, Common.ITEM_MAX_DISP_ELEMENTS, true, true);
 
-                Common.SafeRelease(this.picVariableTagGet.Image);
+                Common.SafeRelease(this.picVariableTagGet, _formPicTag);
                 // Same image handling as Value, using the Tag viewer.
                 if (objCaoDataTag is byte[])
                 {
@@ -484,7 +484,7 @@ namespace CaoTester2
                 this.cmbVaribaleIDType.SelectedIndex = intDataType;
                 this.txtVariableIDGet.Text = Common.GetStringValue(objCaoDataID, Common.ITEM_MAX_DISP_ELEMENTS, true, true);
 
-                Common.SafeRelease(this.picVariableIDGet.Image);
+                Common.SafeRelease(this.picVariableIDGet, _formPicID);
                 // Same image handling as Value, using the ID viewer.
                 if (objCaoDataID is byte[])
                 {

@@ -735,14 +735,14 @@ namespace CaoTester2
             }
             else if (HideOnClose == false)
             {
-                Common.SafeRelease(picObjectExecuteResultValue.Image);
+                Common.SafeRelease(picObjectExecuteResultValue);
                 Common.SafeClose(_formPicExecuteResult);
                 return;
             }
 
             try
             {
-                Common.SafeRelease(picObjectExecuteResultValue.Image);
+                Common.SafeRelease(picObjectExecuteResultValue);
                 Common.SafeClose(_formPicExecuteResult);
                 // This runs while the workspace is still live, because its Name is read here.
                 _formMain.caoObjManager.Remove(_lstCaoInfo, _caoWorkspaces, _caoWorkspace, _caoWorkspace.Name);
@@ -870,7 +870,7 @@ namespace CaoTester2
 
                 // The previous image is released on every execute, whatever type the new result
                 // has.
-                Common.SafeRelease(picObjectExecuteResultValue.Image);
+                Common.SafeRelease(picObjectExecuteResultValue, _formPicExecuteResult);
                 if (objResult is byte[])
                 {
                     try

@@ -57,8 +57,8 @@ namespace CaoTester2
         /// <param name="image"></param>
         public void SetPicture(Image image)
         {
-            // The same Image instance is shown, not a copy, so disposing it in the caller also
-            // affects this window.
+            // The same Image instance is shown, not a copy; Common.SafeRelease empties this window
+            // before the caller disposes it.
             picBox.Image = image;
         }
     }

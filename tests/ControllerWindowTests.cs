@@ -93,6 +93,51 @@ namespace CaoTester2.Tests
         }
 
         [Fact]
+        public void APictureValueFollowedByAPlainOneLeavesTheBoxAndItsViewerEmpty()
+        {
+            Ui.WithMain(main =>
+            {
+                FormDockController controller = Ui.AddController(main, "RC1", Ui.PROVIDER);
+                Ui.SetText(controller, "txtObjectAddAddName", "V1");
+                Ui.Click(controller, "btnObjectAddAddAdd");
+                FormDockVariable variable = main.DicDockForm.Values.OfType<FormDockVariable>().Single();
+                byte[] png;
+                using (var bitmap = new System.Drawing.Bitmap(4, 4))
+                using (var stream = new System.IO.MemoryStream())
+                {
+                    bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                    png = stream.ToArray();
+                }
+
+                Ui.Find<ComboBox>(variable, "cmbVaribaleValueType").SelectedIndex = (int)Common.eDataType.eVT_UI1;
+                Ui.Find<CheckBox>(variable, "chkVaribaleValueTypeArray").Checked = true;
+                Ui.SetText(variable, "txtVariableValuePut", string.Join(",", png));
+                Ui.Click(variable, "btnVaribaleValuePut");
+                Ui.Click(variable, "btnVariableValueGet");
+                PictureBox box = Ui.Find<PictureBox>(variable, "picVariableValueGet");
+                Assert.NotNull(box.Image);
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { System.EventArgs.Empty });
+                FormPicture viewer = Application.OpenForms.OfType<FormPicture>().Single();
+                PictureBox viewerBox = Ui.Find<PictureBox>(viewer, "picBox");
+                Assert.Same(box.Image, viewerBox.Image);
+
+                Ui.Find<ComboBox>(variable, "cmbVaribaleValueType").SelectedIndex = (int)Common.eDataType.eVT_I4;
+                Ui.Find<CheckBox>(variable, "chkVaribaleValueTypeArray").Checked = false;
+                Ui.SetText(variable, "txtVariableValuePut", "5");
+                Ui.Click(variable, "btnVaribaleValuePut");
+                Ui.Click(variable, "btnVariableValueGet");
+                Assert.Null(box.Image);
+                Assert.Null(viewerBox.Image);
+                using (var target = new System.Drawing.Bitmap(50, 50))
+                {
+                    box.DrawToBitmap(target, new System.Drawing.Rectangle(0, 0, 50, 50));
+                    viewerBox.DrawToBitmap(target, new System.Drawing.Rectangle(0, 0, 50, 50));
+                }
+                viewer.Close();
+            });
+        }
+
+        [Fact]
         public void EachKindOfChildOpensItsOwnWindow()
         {
             Ui.WithMain(main =>
