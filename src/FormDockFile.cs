@@ -561,7 +561,7 @@ namespace CaoTester2
 				// 1b" gives bytes 10 and 27.
 				if (this.cmbFileValueValueTextType.SelectedIndex == (int)eFileType.eBinary)
 				{
-					string[] strTokens = this.txtFileValueValueValue.Text.Replace("\r\n", " ").Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+					string[] strTokens = this.txtFileValueValueValue.Text.Split(new char[] { ' ', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
 					// Each token must be a hex byte from 00 to FF. A bad token such as "1FF" or
 					// "zz" throws before anything is logged or written, so the file is left
 					// unchanged.
@@ -706,7 +706,7 @@ namespace CaoTester2
 		{
 			try
 			{
-				LogManager.WriteLogFile_GetDataLastAccessed(_lstCaoInfo);
+				LogManager.WriteLogFile_GetDataLastModified(_lstCaoInfo);
 				DateTime result = _caoFile.DateLastModified;
 				string value = result.ToString();
 				this.txtFileDataLastModified.Text = value;
@@ -722,7 +722,7 @@ namespace CaoTester2
 		{
 			try
 			{
-				LogManager.WriteLogFile_GetType(_lstCaoInfo);
+				LogManager.WriteLogFile_GetHelp(_lstCaoInfo);
 				string result = _caoFile.Help;
 				this.txtFileHelp.Text = result;
 				LogManager.WriteLogSucceeded(result);

@@ -352,7 +352,13 @@ namespace CaoTester2
 
         private void ActivateDockWindow(string strKey)
         {
-
+            DockContent dockForm;
+            // Only a window that is already open is brought to the front; a double-click opens one.
+            if (this._formMain.DicDockForm.TryGetValue(strKey, out dockForm)
+                && (dockForm.DockState != DockState.Unknown) && (dockForm.DockState != DockState.Hidden))
+            {
+                dockForm.Activate();
+            }
         }
 
         private void ShowDockWindow(string strKey)

@@ -522,6 +522,7 @@ namespace CaoTester2
             this.Activated += new System.EventHandler(this.FormDockWorkspace_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormDockWorkspace_FormClosing);
             this.Enter += new System.EventHandler(this.FormDockWorkspace_Enter);
+            this.VisibleChanged += new System.EventHandler(this.FormDockWorkspace_Enter);
             this.grpWorkspace.ResumeLayout(false);
             this.tabWorkspace.ResumeLayout(false);
             this.tabPageObject.ResumeLayout(false);
@@ -763,8 +764,9 @@ namespace CaoTester2
         {
             try
             {
-                // History is reloaded each time the panel gets focus, so controllers added from
-                // other panels appear in the list.
+                // History is reloaded each time the panel gets focus or is shown (Enter does not
+                // come for a dock window under Mono), so controllers added from other panels
+                // appear in the list.
                 _historyData = History.GetHistoryData();
                 _controllerNameController.SetTargetItems(_historyData.lstHistoryData);
             }

@@ -83,6 +83,8 @@ namespace CaoTester2
                 XmlReaderSettings settings = new XmlReaderSettings();
                 settings.DtdProcessing = DtdProcessing.Ignore;
                 settings.XmlResolver = null;
+                // An empty field may be written as a line break and indent; it reads back empty.
+                settings.IgnoreWhitespace = true;
                 using (XmlReader reader = XmlReader.Create(strFileName, settings))
                 {
                     xdoc = XDocument.Load(reader);

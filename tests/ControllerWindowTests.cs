@@ -71,24 +71,22 @@ namespace CaoTester2.Tests
             Ui.WithMain(main =>
             {
                 FormDockController controller = Ui.AddController(main, "RC1", Ui.PROVIDER);
-                Ui.Find<ComboBox>(controller, "cmbObjectAddKind").SelectedIndex = 0;
-                Ui.SetText(controller, "txtObjectAddAddName", "V1");
-                Ui.Click(controller, "btnObjectAddAddAdd");
-                FormDockVariable variable = main.DicDockForm.Values.OfType<FormDockVariable>().Single();
+                FormDockVariable variable = Ui.AddChild<FormDockVariable>(main, controller, 0, "V1");
 
-                Ui.Find<ComboBox>(variable, "cmbVaribaleValueType").SelectedIndex = (int)Common.eDataType.eVT_I4;
+                Ui.Find<ComboBox>(variable, "cmbVaribaleValueType").SelectedIndex = (int)Common.eDataType.eVT_BSTR;
                 Ui.Find<CheckBox>(variable, "chkVaribaleValueTypeArray").Checked = true;
-                Ui.SetText(variable, "txtVariableValuePut", "1, 0x10");
+                Ui.SetText(variable, "txtVariableValuePut", "ab, cd");
                 Ui.Click(variable, "btnVaribaleValuePut");
                 Ui.Find<ComboBox>(variable, "cmbVaribaleValueType").SelectedIndex = 0;
                 Ui.Click(variable, "btnVariableValueGet");
 
-                Assert.Equal("1,16", Ui.Find<TextBox>(variable, "txtVariableValueGet").Text);
-                Assert.Equal((int)Common.eDataType.eVT_I4, Ui.Find<ComboBox>(variable, "cmbVaribaleValueType").SelectedIndex);
-                Assert.Equal("|OK : 8195,1,16", Ui.Log(main.DockLog).Last());
+                Assert.Equal("ab,cd", Ui.Find<TextBox>(variable, "txtVariableValueGet").Text);
+                Assert.Equal((int)Common.eDataType.eVT_BSTR, Ui.Find<ComboBox>(variable, "cmbVaribaleValueType").SelectedIndex);
+                Assert.Equal("|OK : 8200,ab,cd", Ui.Log(main.DockLog).Last());
 
                 Ui.Click(controller, "btnObjectAddNamesGet");
                 Assert.Equal(new object[] { "V1" }, Ui.Find<ListBox>(controller, "lstBoxObjectAddNamesNames").Items.Cast<object>());
+                Assert.Equal("|OK : 8200,V1", Ui.Log(main.DockLog).Last());
             });
         }
 
@@ -98,9 +96,7 @@ namespace CaoTester2.Tests
             Ui.WithMain(main =>
             {
                 FormDockController controller = Ui.AddController(main, "RC1", Ui.PROVIDER);
-                Ui.SetText(controller, "txtObjectAddAddName", "V1");
-                Ui.Click(controller, "btnObjectAddAddAdd");
-                FormDockVariable variable = main.DicDockForm.Values.OfType<FormDockVariable>().Single();
+                FormDockVariable variable = Ui.AddChild<FormDockVariable>(main, controller, 0, "V1");
                 byte[] png;
                 using (var bitmap = new System.Drawing.Bitmap(4, 4))
                 using (var stream = new System.IO.MemoryStream())
@@ -134,6 +130,27 @@ namespace CaoTester2.Tests
                     viewerBox.DrawToBitmap(target, new System.Drawing.Rectangle(0, 0, 50, 50));
                 }
                 viewer.Close();
+            });
+        }
+
+        [Fact]
+        public void ABinaryFileValueShownOnSeveralLinesIsPutBackAsShown()
+        {
+            Ui.WithMain(main =>
+            {
+                FormDockController controller = Ui.AddController(main, "RC1", Ui.PROVIDER);
+                FormDockFile file = Ui.AddChild<FormDockFile>(main, controller, 2, "F.bin");
+                Ui.Find<ComboBox>(file, "cmbFileValueValueTextType").SelectedIndex = 1;
+                Ui.SetText(file, "txtFileValueValueValue", string.Join(" ", Enumerable.Range(0, 20).Select(i => i.ToString("X2"))));
+                Ui.Click(file, "btnFileValueValueValuePut");
+
+                Ui.Click(file, "btnFileValueValueValueGet");
+                string strShown = Ui.Find<TextBox>(file, "txtFileValueValueValue").Text;
+                Assert.Contains("\n", strShown);
+                Ui.Click(file, "btnFileValueValueValuePut");
+                Assert.Equal("|OK", Ui.Log(main.DockLog).Last());
+                Ui.Click(file, "btnFileValueValueValueGet");
+                Assert.Equal(strShown, Ui.Find<TextBox>(file, "txtFileValueValueValue").Text);
             });
         }
 

@@ -31,6 +31,8 @@ namespace CaoTester2.Tests
                 Assert.Equal(new[] { "RC1", "RC2" }, read.lstHistoryData.Select(p => p.strControllerName));
                 AddControllerParam first = read.lstHistoryData[0];
                 Assert.Equal("Prov|host|opt|1", string.Join("|", first.strProviderName, first.strMachineName, first.strOption, first.nEventDisable));
+                AddControllerParam second = read.lstHistoryData[1];
+                Assert.Equal("Prov|||0", string.Join("|", second.strProviderName, second.strMachineName, second.strOption, second.nEventDisable));
             }
             finally
             {

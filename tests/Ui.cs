@@ -117,6 +117,18 @@ namespace CaoTester2.Tests
             return main.DicDockForm.Values.OfType<FormDockController>().LastOrDefault();
         }
 
+        /// <summary>
+        /// Adds a child of the given kind (the index of the controller window's Object list) with
+        /// the controller window's own Add button, and returns its window.
+        /// </summary>
+        public static T AddChild<T>(FormMain main, FormDockController controller, int nKind, string strName) where T : Form
+        {
+            Find<ComboBox>(controller, "cmbObjectAddKind").SelectedIndex = nKind;
+            SetText(controller, "txtObjectAddAddName", strName);
+            Click(controller, "btnObjectAddAddAdd");
+            return main.DicDockForm.Values.OfType<T>().Single();
+        }
+
         public const string PROVIDER = "CaoProv.StandIn";
     }
 }

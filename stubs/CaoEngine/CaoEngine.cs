@@ -810,7 +810,8 @@ namespace ORiN2.ManagedCAO
             if (vntValue is decimal)
                 return new CurrencyWrapper((decimal)vntValue);
             object[] array = vntValue as object[];
-            if (array != null)
+            // A string[] also casts to object[]; only a true variant array is rebuilt.
+            if (array != null && array.GetType() == typeof(object[]))
                 return array.Select(ConvertDecimalToCy).ToArray();
             return vntValue;
         }
