@@ -267,7 +267,6 @@ namespace CaoTester2
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(858, 268);
             this.Controls.Add(this.dgvLog);
             this.Controls.Add(this.toolStripLog);
