@@ -253,8 +253,7 @@ namespace CaoTester2.Tests
             Ui.WithMain(main =>
             {
                 FormDockController controller = Ui.AddController(main, "RC1", Ui.PROVIDER);
-                Ui.SetText(controller, "txtObjectAddAddName", "V1");
-                Ui.Click(controller, "btnObjectAddAddAdd");
+                Ui.AddChild<FormDockVariable>(main, controller, 0, "V1");
                 Ui.Click(controller, "btnControllerDelete");
 
                 Assert.Empty(main.DicDockForm.Values.OfType<FormDockController>());
