@@ -39,6 +39,17 @@ namespace CaoTester2
             this.TextChanged += new EventHandler(CustomFloatWindow_TextChanged);//浮动窗标题改变时改图标显示
             ShowIcon = false;
         }
+
+        /// <summary>
+        /// A disposed window leaves the shared DockPanel's event, which would otherwise keep it
+        /// alive and call it.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.DockPanel != null)
+                this.DockPanel.ActivePaneChanged -= new EventHandler(DockPanel_ActivePaneChanged);
+            base.Dispose(disposing);
+        }
  
         protected  void CustomFloatWindow_TextChanged(object sender, EventArgs e)
         {

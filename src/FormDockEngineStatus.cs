@@ -153,8 +153,8 @@ namespace CaoTester2
             // Each call takes one full sample of all object counts.
             this.SuspendLayout();
             // If one count fails, the rest are skipped. Earlier boxes keep their new values and
-            // later ones keep old values. The timer keeps running, so a lasting failure is
-            // reported on every tick.
+            // later ones keep old values. Sampling pauses while the error is shown, so a lasting
+            // failure is reported again after each box is closed, one box at a time.
             try
             {
                 // CaoEngine
@@ -235,7 +235,9 @@ namespace CaoTester2
             }
             catch (Exception p_e)
             {
+                this.timerObjectCountSampling.Stop();
                 Common.ShowErrorMessage(p_e);
+                this.timerObjectCountSampling.Start();
             }
             // This sits after the catch so layout resumes whether or not a count throws.
             this.ResumeLayout();

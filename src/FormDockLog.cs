@@ -219,6 +219,7 @@ namespace CaoTester2
                     // Clicks on the column header row, index -1, change no selection.
                     if (e.RowIndex < 0)
                     {
+                        dgvLog.ResumeLayout();
                         return;
                     }
 

@@ -35,6 +35,11 @@ namespace CaoTester2 {
         /// This is read from the history in Load and passed to every controller window.
         /// </summary>
         private int _nMaxOnMessageCount;
+        /// <summary>
+        /// Set once Load has built every window. Closing after a failed start leaves the user's
+        /// layout file as it was.
+        /// </summary>
+        private bool _bLoaded;
 
         /// <summary>
         /// Keys are the full node names returned by AddNode. Dictionary.Add throws
@@ -238,6 +243,8 @@ namespace CaoTester2 {
                 // 常にCaoEngineは展開状態
                 DockObjectTree.ExpandAll();
 
+                _bLoaded = true;
+
             } catch ( Exception ex ) {
 
                 // 以降の処理は継続できないのでフォームを閉じる
@@ -266,18 +273,21 @@ namespace CaoTester2 {
                 Properties.Settings.Default.MainWindowSize = this.RestoreBounds.Size;
             }
 
-            Properties.Settings.Default.MainWindowState = this.WindowState;
+            // A window closed while minimized opens again in its normal state.
+            Properties.Settings.Default.MainWindowState = ( this.WindowState == FormWindowState.Minimized ) ? FormWindowState.Normal : this.WindowState;
 
             // Settings are saved before the layout and history. A failure in SaveAsXml is shown
             // but does not stop the rest of the shutdown.
             Properties.Settings.Default.Save();
 
 
-            // The layout is written on every exit, even when loading on startup is off. Turning
-            // the option on later then has a file to read.
+            // The layout is written on every exit after a finished start, even when loading on
+            // startup is off. Turning the option on later then has a file to read.
             try {
                 // 現在のレイアウトをXML保存
-                this.dockPanelMain.SaveAsXml( this._strUserLayoutFile );
+                if ( _bLoaded ) {
+                    this.dockPanelMain.SaveAsXml( this._strUserLayoutFile );
+                }
             } catch ( Exception ex ) {
                 
                 Common.ShowErrorMessage( ex );
@@ -287,7 +297,10 @@ namespace CaoTester2 {
             History.WriteHistory( _strHistoryFile );
 
             // CAOオブジェクトツリー全削除
-            DockObjectTree.DeleteAllNode();
+            // A start that failed reading the history closes before the tree exists.
+            if ( DockObjectTree != null ) {
+                DockObjectTree.DeleteAllNode();
+            }
 
             // CaoEngineオブジェクト解放
             try {

@@ -250,8 +250,10 @@ namespace CaoTester2
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception err)
             {
+                // 例外エラーメッセージ表示
+                Common.ShowErrorMessage(err);
             }
 
             return;

@@ -19,9 +19,9 @@ namespace CaoTester2
 
     ~RacDataWrapper()
     {
-      // The finalizer and explicit calls share Destroy; it nulls _Rac, so repeat calls do nothing
-      // but later conversions throw.
-      Destroy();
+      // The runtime releases a COM object left to it; the finalizer thread must not release it
+      // itself, so only an explicit Destroy does. Later conversions throw either way.
+      _Rac = null;
     }
 
     public object VariantFromBstr(string data)
