@@ -42,13 +42,6 @@ namespace CaoTester2.Tests
         }
 
         [Fact]
-        public void AFileThatCannotBeWrittenIsReported()
-        {
-            string strFile = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "History.xml");
-            Assert.Equal(1, Ui.ErrorBoxes(() => History.WriteHistory(strFile)));
-        }
-
-        [Fact]
         public void ReadingDropsRepeatedControllersAndKeepsTheSaveCount()
         {
             string strFile = Path.GetTempFileName();

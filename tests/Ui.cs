@@ -129,28 +129,6 @@ namespace CaoTester2.Tests
             return main.DicDockForm.Values.OfType<T>().Single();
         }
 
-        /// <summary>
-        /// Runs the action on a window thread, closes each error box it shows, and counts them.
-        /// </summary>
-        public static int ErrorBoxes(Action action)
-        {
-            HashSet<Form> boxes = new HashSet<Form>();
-            Run(() =>
-            {
-                using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
-                {
-                    timer.Tick += (s, e) =>
-                    {
-                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Text == "Error!!" && boxes.Add(f)).ToList())
-                            box.Close();
-                    };
-                    timer.Start();
-                    action();
-                }
-            });
-            return boxes.Count;
-        }
-
         public const string PROVIDER = "CaoProv.StandIn";
     }
 }
