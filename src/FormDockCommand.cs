@@ -63,15 +63,15 @@ namespace CaoTester2
 				cmbObjectExecuteParametersType.Items.AddRange(Common.c_strValueTypes);
 				// These indexes follow the order of Common.c_strValueTypes. Reordering that array
 				// changes which type is preselected here and in the two lines below.
-				cmbObjectExecuteParametersType.SelectedIndex = 13; // CAO_EMPTY
+				cmbObjectExecuteParametersType.SelectedIndex = (int)Common.eDataType.eVT_BSTR;
 
 				cmbCommandTagType.Items.Clear();
 				cmbCommandTagType.Items.AddRange(Common.c_strValueTypes);
-				cmbCommandTagType.SelectedIndex = 13; // CAO_EMPTY
+				cmbCommandTagType.SelectedIndex = (int)Common.eDataType.eVT_BSTR;
 
 				cmbCommandIDType.Items.Clear();
 				cmbCommandIDType.Items.AddRange(Common.c_strValueTypes);
-				cmbCommandIDType.SelectedIndex = 7; // CAO_BSTR
+				cmbCommandIDType.SelectedIndex = (int)Common.eDataType.eVT_I4;
 
 				// Info情報表示
 				txtCommandInfoName.Text = caoInfo.ItemName;

@@ -43,9 +43,7 @@ namespace CaoTester2
                 // Comboの中身
                 cmbCaoEngineExecuteType.Items.Clear();
                 cmbCaoEngineExecuteType.Items.AddRange(Common.c_strValueTypes);
-                // c_strValueTypes must hold at least 14 entries, otherwise this setter throws and
-                // the error is shown below.
-                cmbCaoEngineExecuteType.SelectedIndex = 13;
+                cmbCaoEngineExecuteType.SelectedIndex = (int)Common.eDataType.eVT_BSTR;
             }
             catch (Exception ex)
             {

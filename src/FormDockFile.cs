@@ -91,17 +91,16 @@ namespace CaoTester2
 
 				this.cmbObjectExecuteType.Items.Clear();
 				this.cmbObjectExecuteType.Items.AddRange(Common.c_strValueTypes);
-				// Execute and Tag start on type index 13 and ID on index 7, both indexes into
-				// Common.c_strValueTypes. Text Put writes with the same index 13.
-				this.cmbObjectExecuteType.SelectedIndex = 13;
+				// Execute and Tag start on VT_BSTR and ID on VT_I4. Text Put writes VT_BSTR too.
+				this.cmbObjectExecuteType.SelectedIndex = (int)Common.eDataType.eVT_BSTR;
 
 				this.cmbFileTagType.Items.Clear();
 				this.cmbFileTagType.Items.AddRange(Common.c_strValueTypes);
-				this.cmbFileTagType.SelectedIndex = 13;
+				this.cmbFileTagType.SelectedIndex = (int)Common.eDataType.eVT_BSTR;
 
 				this.cmbFileIDType.Items.Clear();
 				this.cmbFileIDType.Items.AddRange(Common.c_strValueTypes);
-				this.cmbFileIDType.SelectedIndex = 7;
+				this.cmbFileIDType.SelectedIndex = (int)Common.eDataType.eVT_I4;
 
 				this.cmbFileValueValueTextType.Items.Clear();
 				// The items set in the designer are cleared and replaced from c_strFileType, so
@@ -573,8 +572,8 @@ namespace CaoTester2
 				else
 				{
 					strText = this.txtFileValueValueValue.Text;
-					// Text mode always writes a single value of type index 13, whatever was read.
-					strRacValue = Common.ConvertWriteValueToRacString(13, strText, false);
+					// Text mode always writes a single VT_BSTR value, whatever was read.
+					strRacValue = Common.ConvertWriteValueToRacString((int)Common.eDataType.eVT_BSTR, strText, false);
 					LogManager.WriteLogFile_PutValue(_lstCaoInfo, strRacValue);
 					object varParam = Common.Rac.VariantFromBstr(strRacValue);
 					_caoFile.Value = varParam;

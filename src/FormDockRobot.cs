@@ -106,20 +106,17 @@ namespace CaoTester2
                 //Object/Executeのタイプ
                 cmbObjectExecuteType.Items.Clear();
                 cmbObjectExecuteType.Items.AddRange(Common.c_strValueTypes);
-                // Index 13 of Common.c_strValueTypes is the default type. SelectedIndex throws
-                // ArgumentOutOfRangeException if that list has fewer than 14 entries.
-                cmbObjectExecuteType.SelectedIndex = 13;
+                cmbObjectExecuteType.SelectedIndex = (int)Common.eDataType.eVT_BSTR;
 
                 //Object/Property/TAGのタイプ
                 cmbRobotTagType.Items.Clear();
                 cmbRobotTagType.Items.AddRange(Common.c_strValueTypes);
-                cmbRobotTagType.SelectedIndex = 13;
+                cmbRobotTagType.SelectedIndex = (int)Common.eDataType.eVT_BSTR;
 
                 //Object/Property/IDのタイプ
                 cmbRobotIDType.Items.Clear();
                 cmbRobotIDType.Items.AddRange(Common.c_strValueTypes);
-                // The ID type defaults to index 7 of Common.c_strValueTypes rather than 13.
-                cmbRobotIDType.SelectedIndex = 7;
+                cmbRobotIDType.SelectedIndex = (int)Common.eDataType.eVT_I4;
 
                 //Operation/Move/種類
                 cmbOperationMoveKind.SelectedIndex = (int)eMoveKind.eMove;
@@ -134,17 +131,17 @@ namespace CaoTester2
                 //Operation/Move/タイプ
                 cmbOperationMoveMoveType.Items.Clear();
                 cmbOperationMoveMoveType.Items.AddRange(Common.c_strValueTypes);
-                cmbOperationMoveMoveType.SelectedIndex = 13;
+                cmbOperationMoveMoveType.SelectedIndex = (int)Common.eDataType.eVT_BSTR;
 
                 //Operation/Rotate/回転種類のタイプ
                 cmbOperationMoveRotateRotationType.Items.Clear();
                 cmbOperationMoveRotateRotationType.Items.AddRange(Common.c_strValueTypes);
-                cmbOperationMoveRotateRotationType.SelectedIndex = 13;
+                cmbOperationMoveRotateRotationType.SelectedIndex = (int)Common.eDataType.eVT_BSTR;
 
                 //Operation/Rotate/回転中心のタイプ
                 cmbOperationMoveRotateCenterType.Items.Clear();
                 cmbOperationMoveRotateCenterType.Items.AddRange(Common.c_strValueTypes);
-                cmbOperationMoveRotateCenterType.SelectedIndex = 13;
+                cmbOperationMoveRotateCenterType.SelectedIndex = (int)Common.eDataType.eVT_BSTR;
 
                 //Operation/Hand/種類
                 cmbOperationHandKind.SelectedIndex = (int)eHandKind.eChange;

@@ -68,16 +68,16 @@ namespace CaoTester2
                 this.cmbVaribaleValueType.Items.AddRange(Common.c_strValueTypes);
                 // Must stay below the item count of Common.c_strValueTypes or the setter throws
                 // and the rest of the setup is skipped.
-                this.cmbVaribaleValueType.SelectedIndex = 13; // [default is VT_BSTR]: 13
+                this.cmbVaribaleValueType.SelectedIndex = (int)Common.eDataType.eVT_BSTR;
 
                 this.cmbVaribaleTagType.Items.Clear();
                 this.cmbVaribaleTagType.Items.AddRange(Common.c_strValueTypes);
-                this.cmbVaribaleTagType.SelectedIndex = 13; // [default is VT_BSTR]: 13
+                this.cmbVaribaleTagType.SelectedIndex = (int)Common.eDataType.eVT_BSTR;
 
                 this.cmbVaribaleIDType.Items.Clear();
                 this.cmbVaribaleIDType.Items.AddRange(Common.c_strValueTypes);
                 // The ID box starts on a different type than Value and Tag.
-                this.cmbVaribaleIDType.SelectedIndex = 7; // [default is VT_I4]: 7
+                this.cmbVaribaleIDType.SelectedIndex = (int)Common.eDataType.eVT_I4;
 
                 this.txtVariableInfoName.Text = caoInfo.ItemName;
                 this.txtVariableInfoOption.Text = caoInfo.ItemOption;

@@ -708,9 +708,7 @@ namespace CaoTester2
                 //Executeタブ
                 cmbWorkspaceExecuteType.Items.Clear();
                 cmbWorkspaceExecuteType.Items.AddRange(Common.c_strValueTypes);
-                // This selects the fourteenth entry of Common.c_strValueTypes as the default, so
-                // reordering that array changes the default type.
-                cmbWorkspaceExecuteType.SelectedIndex = 13;
+                cmbWorkspaceExecuteType.SelectedIndex = (int)Common.eDataType.eVT_BSTR;
 
                 //Infoタブ
                 this.txtWorkspaceInfoName.Text = caoInfo.ItemName;
