@@ -309,7 +309,7 @@ namespace CaoTester2
                 StringBuilder sb = new StringBuilder();
                 System.Array a = (System.Array)objValue;
                 string strMoreDots = string.Empty;
-                if (bUseThreeDots == true && nMaxLength < (int)a.Length)
+                if (bUseThreeDots == true && nMaxLength < a.Length)
                 {
                     if (bDisplayPossible == false)
                     {
@@ -323,7 +323,7 @@ namespace CaoTester2
                 }
 
                 // Uses GetValue(i) with a single index, so a multidimensional array throws here.
-                for (int i = 0, n = Math.Min((int)a.Length, nMaxLength); i < n; i++)
+                for (int i = 0, n = Math.Min(a.Length, nMaxLength); i < n; i++)
                 {
                     sb.Append(a.GetValue(i).ToString());
                     sb.Append(",");
@@ -361,7 +361,7 @@ namespace CaoTester2
                 StringBuilder sb = new StringBuilder();
                 System.Array a = (System.Array)objValue;
                 string strMoreDots = string.Empty;
-                if (bUseThreeDots == true && nMaxLength < (int)a.Length)
+                if (bUseThreeDots == true && nMaxLength < a.Length)
                 {
                     if (bDisplayPossible == false)
                     {
@@ -374,7 +374,7 @@ namespace CaoTester2
                     }
                 }
 
-                for (int i = 0, n = Math.Min((int)a.Length, nMaxLength); i < n; i++)
+                for (int i = 0, n = Math.Min(a.Length, nMaxLength); i < n; i++)
                 {
                     sb.Append(a.GetValue(i).ToString());
                     sb.Append(",");

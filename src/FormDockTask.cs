@@ -103,13 +103,13 @@ namespace CaoTester2
                 cmbObjectExecuteType.Items.AddRange(Common.c_strValueTypes);
                 // These index into Common.c_strValueTypes and must stay below its length, or setup
                 // stops here.
-                cmbObjectExecuteType.SelectedIndex = 13;
+                cmbObjectExecuteType.SelectedIndex = (int)Common.eDataType.eVT_BSTR;
                 cmbTaskTagType.Items.Clear();
                 cmbTaskTagType.Items.AddRange(Common.c_strValueTypes);
-                cmbTaskTagType.SelectedIndex = 13;
+                cmbTaskTagType.SelectedIndex = (int)Common.eDataType.eVT_BSTR;
                 cmbTaskIDType.Items.Clear();
                 cmbTaskIDType.Items.AddRange(Common.c_strValueTypes);
-                cmbTaskIDType.SelectedIndex = 7;
+                cmbTaskIDType.SelectedIndex = (int)Common.eDataType.eVT_I4;
                 cmbTaskOperationStartMode.Items.Clear();
                 cmbTaskOperationStartMode.Items.AddRange(c_strTaskStartMode);
                 // Index 0 selects "1 : One-cycle start".
@@ -310,9 +310,9 @@ namespace CaoTester2
             try
             {
                 LogManager.WriteLogTask_GetAttribute(_lstCaoInfo);
-                int num = _caoTask.Attribute;
-                txtTaskAttribute.Text = num.ToString();
-                LogManager.WriteLogSucceeded(num);
+                int attribute = _caoTask.Attribute;
+                txtTaskAttribute.Text = attribute.ToString();
+                LogManager.WriteLogSucceeded(attribute);
             }
             catch (Exception ex)
             {
@@ -339,13 +339,13 @@ namespace CaoTester2
         {
             try
             {
-                string text = string.Empty;
+                string strRac = string.Empty;
                 string strValues = txtTaskTagPut.Text;
                 // The text is converted using the chosen type index and array flag, then logged
                 // before the put, so a failed put still has its request in the log.
-                text = Common.ConvertWriteValueToRacString(cmbTaskTagType.SelectedIndex, strValues, chkTaskTagTypeArray.Checked);
-                LogManager.WriteLogTask_PutTag(_lstCaoInfo, text);
-                object tag = Common.Rac.VariantFromBstr(text);
+                strRac = Common.ConvertWriteValueToRacString(cmbTaskTagType.SelectedIndex, strValues, chkTaskTagTypeArray.Checked);
+                LogManager.WriteLogTask_PutTag(_lstCaoInfo, strRac);
+                object tag = Common.Rac.VariantFromBstr(strRac);
                 _caoTask.Tag = tag;
                 LogManager.WriteLogSucceeded();
             }
@@ -361,7 +361,7 @@ namespace CaoTester2
             {
                 LogManager.WriteLogTask_GetTag(_lstCaoInfo);
                 object tag = _caoTask.Tag;
-                string stringRacValue = Common.GetStringRacValue(tag, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
+                string strRacValue = Common.GetStringRacValue(tag, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
                 // The type combo and array box are set from the returned value, so a Put straight
                 // after writes back the same type.
                 cmbTaskTagType.SelectedIndex = Common.GetDataTypeFromObject(tag);
@@ -395,7 +395,7 @@ namespace CaoTester2
                 }
 
                 chkTaskTagTypeArray.Checked = Common.IsArray(tag);
-                LogManager.WriteLogSucceededAppendRac(stringRacValue);
+                LogManager.WriteLogSucceededAppendRac(strRacValue);
             }
             catch (Exception ex)
             {
@@ -426,12 +426,12 @@ namespace CaoTester2
         {
             try
             {
-                string text = string.Empty;
+                string strRac = string.Empty;
                 string strValues = txtTaskIDPut.Text;
-                text = Common.ConvertWriteValueToRacString(cmbTaskIDType.SelectedIndex, strValues, chkTaskIDTypeArray.Checked);
-                LogManager.WriteLogTask_PutID(_lstCaoInfo, text);
-                object iD = Common.Rac.VariantFromBstr(text);
-                _caoTask.ID = iD;
+                strRac = Common.ConvertWriteValueToRacString(cmbTaskIDType.SelectedIndex, strValues, chkTaskIDTypeArray.Checked);
+                LogManager.WriteLogTask_PutID(_lstCaoInfo, strRac);
+                object id = Common.Rac.VariantFromBstr(strRac);
+                _caoTask.ID = id;
                 LogManager.WriteLogSucceeded();
             }
             catch (Exception ex)
@@ -445,17 +445,17 @@ namespace CaoTester2
             try
             {
                 LogManager.WriteLogTask_GetID(_lstCaoInfo);
-                object iD = _caoTask.ID;
-                string stringRacValue = Common.GetStringRacValue(iD, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
-                cmbTaskIDType.SelectedIndex = Common.GetDataTypeFromObject(iD);
-                txtTaskIDGet.Text = Common.GetStringValue(iD, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
+                object id = _caoTask.ID;
+                string strRacValue = Common.GetStringRacValue(id, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
+                cmbTaskIDType.SelectedIndex = Common.GetDataTypeFromObject(id);
+                txtTaskIDGet.Text = Common.GetStringValue(id, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
                 Common.SafeRelease(picTaskIDGet, _formPicID);
                 // ID images follow the same rules as Tag, with their own picture box and viewer.
-                if (iD is byte[])
+                if (id is byte[])
                 {
                     try
                     {
-                        MemoryStream stream = new MemoryStream((byte[])iD);
+                        MemoryStream stream = new MemoryStream((byte[])id);
                         stream.Position = 0L;
                         picTaskIDGet.Image = Image.FromStream(stream);
                         if (_formPicID != null && !_formPicID.IsDisposed)
@@ -472,8 +472,8 @@ namespace CaoTester2
                     }
                 }
 
-                chkTaskIDTypeArray.Checked = Common.IsArray(iD);
-                LogManager.WriteLogSucceededAppendRac(stringRacValue);
+                chkTaskIDTypeArray.Checked = Common.IsArray(id);
+                LogManager.WriteLogSucceededAppendRac(strRacValue);
             }
             catch (Exception ex)
             {
@@ -508,21 +508,21 @@ namespace CaoTester2
                 strValues = Common.ConvertWriteValueToRacString(cmbObjectExecuteType.SelectedIndex, strValues, chkObjectExecuteTypeArray.Checked);
                 LogManager.WriteLogRobot_Execute(_lstCaoInfo, cmdLine, strValues);
                 object param = Common.Rac.VariantFromBstr(strValues);
-                object obj = _caoTask.Execute(cmdLine, param);
+                object result = _caoTask.Execute(cmdLine, param);
                 // This uses the same index scheme as the type combos, so the result type reads as
                 // one of their entries.
-                string arg = Common.c_strValueTypes[Common.GetDataTypeFromObject(obj)];
-                string stringRacValue = Common.GetStringRacValue(obj, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
-                txtObjectExecuteResultType.Text = arg;
-                txtObjectExecuteResultValue.Text = Common.GetStringValue(obj, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
+                string strResultType = Common.c_strValueTypes[Common.GetDataTypeFromObject(result)];
+                string strRacValue = Common.GetStringRacValue(result, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
+                txtObjectExecuteResultType.Text = strResultType;
+                txtObjectExecuteResultValue.Text = Common.GetStringValue(result, Common.ITEM_MAX_DISP_ELEMENTS, bUseThreeDots: true, bDisplayPossible: true);
                 Common.SafeRelease(picObjectExecuteResultValue, _formPicExecuteResult);
                 // Execute results follow the same image rules as Tag, with their own picture box
                 // and viewer.
-                if (obj is byte[])
+                if (result is byte[])
                 {
                     try
                     {
-                        MemoryStream stream = new MemoryStream((byte[])obj);
+                        MemoryStream stream = new MemoryStream((byte[])result);
                         stream.Position = 0L;
                         picObjectExecuteResultValue.Image = Image.FromStream(stream);
                         if (_formPicExecuteResult != null && !_formPicExecuteResult.IsDisposed)
@@ -539,8 +539,8 @@ namespace CaoTester2
                     }
                 }
 
-                chkObjectExecuteResultTypeArray.Checked = Common.IsArray(obj);
-                LogManager.WriteLogSucceededAppendRac(stringRacValue);
+                chkObjectExecuteResultTypeArray.Checked = Common.IsArray(result);
+                LogManager.WriteLogSucceededAppendRac(strRacValue);
             }
             catch (Exception ex)
             {
@@ -573,16 +573,16 @@ namespace CaoTester2
                 // The mode combo is editable, so this text may be a typed value as well as a
                 // listed entry.
                 string value = cmbTaskOperationStartMode.Text;
-                int num = 0;
+                int mode = 0;
                 // Blank or whitespace text sends mode 0 without any conversion.
                 if (!string.IsNullOrWhiteSpace(value))
                 {
-                    num = Common.ConvertToInt(value);
+                    mode = Common.ConvertToInt(value);
                 }
 
                 string option = txtTaskOperationStartOption.Text;
-                LogManager.WriteLogTask_Start(_lstCaoInfo, num, option);
-                _caoTask.Start(num, option);
+                LogManager.WriteLogTask_Start(_lstCaoInfo, mode, option);
+                _caoTask.Start(mode, option);
                 LogManager.WriteLogSucceeded();
             }
             catch (Exception ex)
@@ -597,15 +597,15 @@ namespace CaoTester2
             {
                 // Same conversion as Start, so blank text sends 0.
                 string value = cmbTaskOperationStopMode.Text;
-                int num = 0;
+                int mode = 0;
                 if (!string.IsNullOrWhiteSpace(value))
                 {
-                    num = Common.ConvertToInt(value);
+                    mode = Common.ConvertToInt(value);
                 }
 
                 string option = txtTaskOperationStopOption.Text;
-                LogManager.WriteLogTask_Stop(_lstCaoInfo, num, option);
-                _caoTask.Stop(num, option);
+                LogManager.WriteLogTask_Stop(_lstCaoInfo, mode, option);
+                _caoTask.Stop(mode, option);
                 LogManager.WriteLogSucceeded();
             }
             catch (Exception ex)
