@@ -19,7 +19,7 @@ namespace CaoTester2
 				CreateParams paramCreate = base.CreateParams;
 				// The tool-window extended style keeps this docked form from getting its own
 				// taskbar button.
-				paramCreate.ExStyle |= 0x80;	// WS_EX_TOOLWINDOW
+				paramCreate.ExStyle |= Common.WS_EX_TOOLWINDOW;
 				return paramCreate;
 			}
 		}

@@ -22,9 +22,8 @@ namespace CaoTester2
             {
                 CreateParams param = base.CreateParams;
 
-                // 0x80 is WS_EX_TOOLWINDOW, which keeps the window out of the taskbar and the
-                // Alt+Tab list.
-                param.ExStyle |= 0x80; //WS_EX_TOOLWINDOW;
+                // WS_EX_TOOLWINDOW keeps the window out of the taskbar and the Alt+Tab list.
+                param.ExStyle |= Common.WS_EX_TOOLWINDOW;
 
                 return param;
             }

@@ -64,7 +64,7 @@ namespace CaoTester2
             {
                 CreateParams createParams = base.CreateParams;
                 // The tool-window extended style keeps this panel out of the taskbar and Alt+Tab.
-                createParams.ExStyle |= 0x80; // WS_EX_TOOLWINDOW
+                createParams.ExStyle |= Common.WS_EX_TOOLWINDOW;
                 return createParams;
             }
         }

@@ -27,7 +27,7 @@ namespace CaoTester2
                 CreateParams param = base.CreateParams;
                 // Sets the well-known WS_EX_TOOLWINDOW extended style, so the panel window gets no
                 // taskbar button of its own.
-                param.ExStyle |= 0x00000080;
+                param.ExStyle |= Common.WS_EX_TOOLWINDOW;
                 return param;
             }
         }

@@ -129,7 +129,7 @@ namespace CaoTester2
 				CreateParams cp = base.CreateParams;
 				// Adds one extended window style bit on top of those set by the base class, which
 				// are kept.
-				cp.ExStyle |= 0x80;
+				cp.ExStyle |= Common.WS_EX_TOOLWINDOW;
 				return cp;
 			}
 		}

@@ -639,9 +639,8 @@ namespace CaoTester2
             {
                 // WS_EX_TOOLWINDOW gives the window a tool-window frame and keeps it out of the
                 // taskbar and Alt+Tab.
-                const int WS_EX_TOOLWINDOW = 0x80;
                 CreateParams createParam = base.CreateParams;
-                createParam.ExStyle |= WS_EX_TOOLWINDOW;
+                createParam.ExStyle |= Common.WS_EX_TOOLWINDOW;
                 return createParam;
             }
         }

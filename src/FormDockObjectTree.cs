@@ -126,7 +126,7 @@ namespace CaoTester2
                 CreateParams cp = base.CreateParams;
                 // Adds one extended window style bit to whatever the base class set, without
                 // clearing any of the existing bits.
-                cp.ExStyle = cp.ExStyle | 0x80;
+                cp.ExStyle = cp.ExStyle | Common.WS_EX_TOOLWINDOW;
                 return cp;
             }
         }

@@ -168,7 +168,7 @@ namespace CaoTester2
             {
                 CreateParams cp = base.CreateParams;
                 // The bit is ORed in, so every extended style the base class set is kept.
-                cp.ExStyle = cp.ExStyle | 0x80;
+                cp.ExStyle = cp.ExStyle | Common.WS_EX_TOOLWINDOW;
                 return cp;
             }
         }

@@ -75,7 +75,7 @@ namespace CaoTester2
                 CreateParams cp = base.CreateParams;
                 // Adds one extended style bit on top of those the docking base class already sets;
                 // the OR keeps the base bits intact.
-                cp.ExStyle |= 0x80;
+                cp.ExStyle |= Common.WS_EX_TOOLWINDOW;
                 return cp;
             }
         }

@@ -41,7 +41,7 @@ namespace CaoTester2
                 CreateParams cp = base.CreateParams;
                 // OR keeps every extended style from the base class and only adds the tool window
                 // bit.
-                cp.ExStyle = cp.ExStyle | 0x80;
+                cp.ExStyle = cp.ExStyle | Common.WS_EX_TOOLWINDOW;
                 return cp;
             }
         }

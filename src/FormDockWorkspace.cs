@@ -546,7 +546,7 @@ namespace CaoTester2
                 CreateParams cp = base.CreateParams;
                 // This ORs a bit into the extended style, so the styles set by the base class are
                 // kept.
-                cp.ExStyle |= 0x80;
+                cp.ExStyle |= Common.WS_EX_TOOLWINDOW;
                 return cp;
             }
         }
