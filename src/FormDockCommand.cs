@@ -431,10 +431,10 @@ namespace CaoTester2
 				int iValue = Convert.ToInt32(strValue);
 				LogManager.WriteLogCommand_Execute(_lstCaoInfo, iValue);
 				_caoCommand.Execute(iValue);
-				// Only bit 0 of the mode controls the completed-time stamp. The stamp is written
-				// after Execute returns, and only when bit 0 is clear. For example, modes 0 and 2
-				// are stamped, while modes 1 and 3 leave the previous time in place.
-				if ((iValue & 1) == 0)
+				// Only the CAO_EXECUTE_ASYNC bit of the mode controls the completed-time stamp. The
+				// stamp is written after Execute returns, and only when that bit is clear. For
+				// example, modes 0 and 2 are stamped, while modes 1 and 3 leave the previous time.
+				if ((iValue & Common.CAO_EXECUTE_ASYNC) == 0)
 				{
 					txtObjectExecuteCompletedTime.Text = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss.fff");
 				}
